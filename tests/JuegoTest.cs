@@ -57,11 +57,11 @@ public class JuegoTest
     }
 
     [Fact]
-    public void ElMarcadorMuestraPuntosYMuertesYSeConservaAlSalir()
+    public void ElMarcadorSeConservaYElFinalMuestraSuPuntuacion()
     {
-        Juego.Jugar("pesa", "peligro", "salida");
-        Assert.Contains("Puntuación : 1\nMuertes : 1\nEscena: final", consola.ToString());
-        Assert.NotNull(GameObject.Find("marcador"));
+        Juego.Jugar("pesa", "peligro", "peligro", "peligro", "Escape");
+        Assert.Contains("Puntuación : 1\nMuertes : 3\nEscena: final", consola.ToString());
+        Assert.Contains("Puntuación final : 1\nMuertes finales : 3", consola.ToString());
     }
 
     [Fact]
