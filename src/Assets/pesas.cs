@@ -12,8 +12,8 @@ public class pesas : MonoBehaviour
         audio.Play();
         if(other.name=="Player") {
             other.GetComponent<PlayerScript>().puntos++;
-            MeshRenderer foo = GetComponent<MeshRenderer>();
-            foo.enabled=false;
+            MeshRenderer renderer = GetComponent<MeshRenderer>();
+            renderer.enabled=false;
             BoxCollider box = GetComponent<BoxCollider>();
             box.enabled=false;
         }
